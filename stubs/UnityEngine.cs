@@ -5,7 +5,7 @@ using System.Reflection;
 namespace UnityEngine {
 
 public class MonoBehaviour {
-	public static void print(object message) { Console.WriteLine(message); }
+	public static void print(object message) { Debug.Log(message); }
 
 	// The player: creates the script args[0] names and calls its Start; each further argument calls
 	// the script's public method of that name, or else is the button clicked in one OnGUI pass.
@@ -33,11 +33,11 @@ public static class GUI {
 
 public static class Debug { public static void Log(object message) { Console.WriteLine(message); } }
 
-public static class Application { public static void LoadLevel(string name) { Console.WriteLine("LoadLevel " + name); } }
+public static class Application { public static void LoadLevel(string name) { Debug.Log("LoadLevel " + name); } }
 
 public class AndroidJavaClass {
 	string className;
 	public AndroidJavaClass(string className) { this.className = className; }
-	public void CallStatic(string methodName, params object[] args) { Console.WriteLine($"{className}.{methodName}({string.Join(", ", args)})"); }
+	public void CallStatic(string methodName, params object[] args) { Debug.Log($"{className}.{methodName}({string.Join(", ", args)})"); }
 }
 }
