@@ -38,7 +38,7 @@ public class Menu1: MonoBehaviour {
 
 		if (GUI.Button(new Rect(100f, 470f, 200f, 100f), "PromoCode"))
 			
-		{AndroidJavaClass magic = new AndroidJavaClass("com.example.passmsg.MainActivity");
+		{using AndroidJavaClass magic = new AndroidJavaClass("com.example.passmsg.MainActivity");
 			
 			// Calls a static Java method on the activity class, so this only works in Android
 			// builds.

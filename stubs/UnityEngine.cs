@@ -35,9 +35,10 @@ public static class Debug { public static void Log(object message) { Console.Wri
 
 public static class Application { public static void LoadLevel(string name) { Debug.Log("LoadLevel " + name); } }
 
-public class AndroidJavaClass {
+public class AndroidJavaClass : IDisposable {
 	string className;
 	public AndroidJavaClass(string className) { this.className = className; }
 	public void CallStatic(string methodName, params object[] args) { Debug.Log($"{className}.{methodName}({string.Join(", ", args)})"); }
+	public void Dispose() {}
 }
 }
