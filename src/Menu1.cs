@@ -38,11 +38,11 @@ public class Menu1: MonoBehaviour {
 
 		if (GUI.Button(new Rect(100f, 470f, 200f, 100f), "PromoCode"))
 			
-		{using AndroidJavaClass magic = new AndroidJavaClass("com.example.passmsg.MainActivity");
+		{using AndroidJavaClass activity = new AndroidJavaClass("com.example.passmsg.MainActivity");
 			
 			// Calls a static Java method on the activity class, so this only works in Android
 			// builds.
-			magic.CallStatic("showPromoCode","Enter Promo code to Unlock All Levels..","2015");
+			activity.CallStatic("showPromoCode","Enter Promo code to Unlock All Levels..","2015");
 			Debug.Log("Renlatia showPromo clicked.");
 		}
 
